@@ -99,9 +99,17 @@ namespace GUC_CalvetixLC
         bool checkRunning;
         double[] solventVolumes = new double[0];
 
+        /// <summary>
+        /// Mono frees a COM callable wrapper when its object is finalized. At domain unload that
+        /// can happen before the class's wrapper releases it, and the release then crashes the
+        /// process, so the driver's finalization, which is there only to free that wrapper, is
+        /// suppressed.
+        /// </summary>
         public static GUC_LC2040Class Create()
         {
-            IntPtr unknown = Marshal.GetIUnknownForObject(new SimulatedLC2040());
+            var driver = new SimulatedLC2040();
+            IntPtr unknown = Marshal.GetIUnknownForObject(driver);
+            GC.SuppressFinalize(driver);
             try
             {
                 return (GUC_LC2040Class)Marshal.GetTypedObjectForIUnknown(unknown, typeof(GUC_LC2040Class));
