@@ -155,6 +155,11 @@ namespace GUC_CalvetixLC
 
         string Command(string name) => name != null && controls.ContainsKey(name) ? name : throw new ArgumentException("Unknown command: " + name);
 
+        /// <summary>
+        /// The place among all units of the installed unit at index.
+        /// </summary>
+        short UnitOrder(int index) => (short)Array.IndexOf(Units, Item(Installed, index));
+
         string Button(uint id) => Item(Commands, (int)(id - FirstButton));
 
         static void Range(ParameterStore store, string id, out short mode, IntPtr list, IntPtr minMaxStep, out object xmlRange, out object def)
@@ -302,8 +307,9 @@ namespace GUC_CalvetixLC
 
         public void SetProgramStep(string unit, int lineNo, IGUD_TimeProgramLineData line)
         {
-            Item(Program(unit), lineNo);
-            Program(unit)[lineNo] = (TimeProgramLine)line;
+            var lines = Program(unit);
+            Item(lines, lineNo);
+            lines[lineNo] = (TimeProgramLine)line;
             Log("SetProgramStep", unit, lineNo, line);
         }
 
@@ -311,9 +317,10 @@ namespace GUC_CalvetixLC
 
         public void DelProgramStep(string unit, int lineNo, int lineCount)
         {
-            Item(Program(unit), lineNo);
-            Item(Program(unit), lineNo + lineCount - 1);
-            Program(unit).RemoveRange(lineNo, lineCount);
+            var lines = Program(unit);
+            Item(lines, lineNo);
+            Item(lines, lineNo + lineCount - 1);
+            lines.RemoveRange(lineNo, lineCount);
             Log("DelProgramStep", unit, lineNo, lineCount);
         }
 
@@ -321,7 +328,11 @@ namespace GUC_CalvetixLC
 
         public void GetTimeProgramCurveInfo(out IGUD_2DDataItem item) => item = new DataItem2D { ID = "Pump", Unit = "%", Count = programs["Pump"].Count };
 
-        public void GetTimeProgramCurve(string unit, out IGUD_2DData curve) => curve = new Data2D { X = Program(unit).Select(l => l.Time).ToArray(), Y = Program(unit).Select(l => Convert.ToDouble(l.Value)).ToArray() };
+        public void GetTimeProgramCurve(string unit, out IGUD_2DData curve)
+        {
+            var lines = Program(unit);
+            curve = new Data2D { X = lines.Select(l => l.Time).ToArray(), Y = lines.Select(l => Convert.ToDouble(l.Value)).ToArray() };
+        }
 
         TimeProgramLine LineText(TimeProgramLine line) => new TimeProgramLine { Time = line.Time, Command = line.Command, Value = method.Text(line.Command, line.Value) };
 
@@ -418,15 +429,16 @@ namespace GUC_CalvetixLC
 
         public void GetAnimationCount(ref short count) => count = (short)Installed.Length;
 
-        public void GetAnimationInfo(short index, ref short kind) => kind = (short)Array.IndexOf(Units, Item(Installed, index));
+        public void GetAnimationInfo(short index, ref short kind) => kind = UnitOrder(index);
 
         public void GetValidateConfigNum(out short count) => count = (short)config.Values.Count;
 
         public void IsValidateConfig(short index, out int valid, out IGUD_DisplayMessageInfo message)
         {
             string id = Item(config.Values.Keys.ToList(), index);
-            message = new DisplayMessage { Text = config.Check(id, config.Values[id]) };
-            valid = ((DisplayMessage)message).Text.Length == 0 ? 1 : 0;
+            string problem = config.Check(id, config.Values[id]);
+            message = new DisplayMessage { Text = problem };
+            valid = problem.Length == 0 ? 1 : 0;
         }
 
         public void DoValidateConfig(short index)
@@ -783,7 +795,7 @@ namespace GUC_CalvetixLC
 
         public void GetPage(string id, short mode, int index, short editMode, out IntPtr page, out string unit) => page = Page(Installed, index, "Method", out unit);
 
-        public void GetPageOrder(string id, short mode, int index, out int order) => order = Array.IndexOf(Units, Item(Installed, index));
+        public void GetPageOrder(string id, short mode, int index, out int order) => order = UnitOrder(index);
 
         public void DeletePage(string id, short mode, int index, IntPtr page) => ReleasePage("Method", index, page);
 
@@ -817,13 +829,17 @@ namespace GUC_CalvetixLC
 
         public void CreateStatusButton(short index, IntPtr owner, ref RemotableHandle parent) => Log("CreateStatusButton", index, parent.u);
 
-        public void GetPageOrder(string id, int index, out int order) => order = Array.IndexOf(Units, Item(Installed, index));
+        public void GetPageOrder(string id, int index, out int order) => order = UnitOrder(index);
 
         void IGUC_SystemCheckUI.GetPageCount(out int count) => count = CheckPages.Length;
 
         public void GetPage(int index, short displayMode, out IntPtr page, out string unit) => page = Page(CheckPages, index, "SystemCheck", out unit);
 
-        public void GetPageOrder(int index, out int order) => order = Array.IndexOf(CheckPages, Item(CheckPages, index));
+        public void GetPageOrder(int index, out int order)
+        {
+            Item(CheckPages, index);
+            order = index;
+        }
 
         void IGUC_SystemCheckUI.DeletePage(int index, IntPtr page) => ReleasePage("SystemCheck", index, page);
 
@@ -831,7 +847,7 @@ namespace GUC_CalvetixLC
 
         public void GetMaintenancePage(int index, short displayMode, out IntPtr page, out string unit) => page = Page(Installed, index, "Maintenance", out unit);
 
-        public void GetMaintenancePageOrder(int index, out int order) => order = Array.IndexOf(Units, Item(Installed, index));
+        public void GetMaintenancePageOrder(int index, out int order) => order = UnitOrder(index);
 
         public void DeleteMaintenancePage(int index, IntPtr page) => ReleasePage("Maintenance", index, page);
 
