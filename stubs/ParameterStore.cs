@@ -65,13 +65,13 @@ namespace GUC_CalvetixLC
         public string Text(string id, object value) => string.Format(CultureInfo.InvariantCulture, "{0} {1}", value, Info(id).Unit).TrimEnd();
 
         /// <summary>
-        /// Brings a value outside its range back to the nearest end of it.
+        /// Brings a value outside its range back to the nearest end of it, of the parameter's type.
         /// </summary>
         public void Adjust(string id)
         {
             var limit = Info(id);
             if (Check(id, Values[id]).Length > 0)
-                Values[id] = Math.Min(Math.Max(Convert.ToDouble(Values[id], CultureInfo.InvariantCulture), limit.Min), limit.Max);
+                Values[id] = Convert.ChangeType(Math.Min(Math.Max(Convert.ToDouble(Values[id], CultureInfo.InvariantCulture), limit.Min), limit.Max), limit.Default.GetType(), CultureInfo.InvariantCulture);
         }
 
         public SystemParameter Snapshot() => new SystemParameter { Values = new Dictionary<string, object>(Values) };

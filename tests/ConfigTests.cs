@@ -91,7 +91,7 @@ namespace GUC_CalvetixLC
             Assert.Equal(0, invalid);
             Assert.Equal("Racks must be from 1 to 4", ((DisplayMessage)problem).Text);
             Assert.Equal(1, valid);
-            Assert.Equal(4.0, racks);
+            Assert.Equal(4, racks);
             lc.SetInstrumentCategory(2);
             lc.GetInstrumentCategory(out short category);
             Assert.Equal(2, category);
