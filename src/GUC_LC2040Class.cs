@@ -1999,7 +1999,7 @@ namespace GUC_CalvetixLC
 
         /// <summary>
         /// The defaults are compiled into each call site. Omitted arguments send 0 for nUnitIndex,
-        /// nLineNumber and nGUMIndex, and the two-character-free string "0" (not null) for
+        /// nLineNumber and nGUMIndex, and the string "0" (not null) for
         /// bstrUnitName and bstrGUMName. Editing a default here changes nothing for existing
         /// callers until they are recompiled. pvtCurrentValue is in/out: whatever the caller's
         /// variable holds goes to the component as a VARIANT, with null sent as VT_EMPTY, and the
